@@ -45,7 +45,7 @@ namespace Soomla.Traceback.Integrations {
 		
 		/// <summary> List all plist, android manifest, addition files you want to install.  </summary>
 		override public string[] GetDependencies() {
-			return new string[ ] {"Plugins/iOS/SoomlaTraceback/libAdMobTracebackIntegration.a",
+			return new string[] {"Plugins/iOS/SoomlaTraceback/libAdMobTracebackIntegration.a",
 								  "Plugins/Android/SoomlaTraceback/libs/AdMobTracebackIntegration.jar"};
 		}
 		
