@@ -50,7 +50,7 @@ namespace Soomla.Traceback.Integrations {
 		}
 		
 		/// <summary> 
-		/// iOS class name.  You will use this class to start commuincating 
+		/// iOS class name.  You will use this class to start communicating 
 		/// with your service. 
 		/// </summary>
 		override public string GetiOSClassName() {
